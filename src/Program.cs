@@ -1,0 +1,54 @@
+using System;
+
+namespace Prog1
+{
+    class Program
+    {
+        static string getOrder(int number)
+        {
+            string order = "";
+            for(int i = 1; i <= number; i++)
+            {
+                // Every number gets a trailing space, so 3 yields "1 2 3 ".
+                order += $"{i.ToString()} ";
+            }
+            return order;
+        }
+
+        static void getResult(string result)
+        {
+            Console.WriteLine(result);
+        }
+
+        static void Main(string[] args)
+        {
+            Console.Write("Введите положительное число: ");
+            try
+            {
+                // Convert.ToInt32 turns a null line (end of input) into 0, which lands in the
+                // non-positive branch. Non-numeric or out-of-int-range text throws and is caught
+                // below.
+                int number = Convert.ToInt32(Console.ReadLine());
+                if(number > 0)
+                {
+                    string result = getOrder(number);
+                    getResult(result);
+                    // Calling Main again re-prompts, and this is the only repetition.
+                    Main(args);
+                }
+                else
+                {
+                    Console.WriteLine("Число должно превышать 0!");
+                    Main(args);
+                }
+                
+            }
+            catch
+            {
+                Console.WriteLine("Введено неверное значение!");
+                Main(args);
+            }
+            Console.ReadLine();
+        }
+    }
+}
