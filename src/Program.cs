@@ -25,10 +25,14 @@ namespace Prog1
             Console.Write("Введите положительное число: ");
             try
             {
-                // Convert.ToInt32 turns a null line (end of input) into 0, which lands in the
-                // non-positive branch. Non-numeric or out-of-int-range text throws and is caught
-                // below.
-                int number = Convert.ToInt32(Console.ReadLine());
+                // A null line (end of input) returns without asking again. Non-numeric or
+                // out-of-int-range text throws and is caught below.
+                string line = Console.ReadLine();
+                if(line == null)
+                {
+                    return;
+                }
+                int number = Convert.ToInt32(line);
                 if(number > 0)
                 {
                     string result = getOrder(number);

@@ -17,6 +17,10 @@ public class ProgramTests
                 program.StandardInput.WriteLine(typed);
                 Assert.Equal("Введите положительное число: " + answer, program.StandardOutput.ReadLine());
             }
+            program.StandardInput.Close();
+            Assert.Equal("Введите положительное число: ", program.StandardOutput.ReadToEnd());
+            program.WaitForExit();
+            Assert.Equal(0, program.ExitCode);
         }
         finally
         {
