@@ -15,7 +15,7 @@ namespace Prog1
             return order;
         }
 
-        static void getResult(string result)
+        static void printResult(string result)
         {
             Console.WriteLine(result);
         }
@@ -36,7 +36,7 @@ namespace Prog1
                 if(number > 0)
                 {
                     string result = getOrder(number);
-                    getResult(result);
+                    printResult(result);
                     // Calling Main again re-prompts, and this is the only repetition.
                     Main(args);
                 }
