@@ -10,7 +10,7 @@ namespace Prog1
             for(int i = 1; i <= number; i++)
             {
                 // Every number gets a trailing space, so 3 yields "1 2 3 ".
-                order += $"{i.ToString()} ";
+                order += $"{i} ";
             }
             return order;
         }
